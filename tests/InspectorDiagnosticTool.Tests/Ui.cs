@@ -154,9 +154,25 @@ namespace InspectorDiagnosticTool.Tests
         /// </summary>
         public static string RunCommand(InspectorForm form, string linkText, bool confirm = false)
         {
+            MarkCommand(form);
             ClickLink(form, linkText);
             if (confirm) Answer("Confirm", DialogResult.OK);
-            WaitIdle(form);
+            return WaitCommand(form);
+        }
+
+        const string Marker = "<before the command>";
+
+        /// <summary>
+        /// Marks the issued-command label, which the next command that starts overwrites.
+        /// </summary>
+        public static void MarkCommand(InspectorForm form)
+        {
+            SetText(form, "cmdLabel", Marker);
+        }
+
+        public static string WaitCommand(InspectorForm form)
+        {
+            WaitFor(() => Text(form, "cmdLabel") != Marker && !Field<bool>(form, "working"), 60, "the command to end");
             return Text(form, "richTextBox");
         }
 

@@ -338,6 +338,20 @@ namespace InspectorDiagnosticTool.InspectorWebReference {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class ProxySettings {
         
+        /// <remarks/>
+        public bool useProxy;
+
+        /// <remarks/>
+        public string host;
+
+        /// <remarks/>
+        public string port;
+
+        /// <remarks/>
+        public string user;
+
+        /// <remarks/>
+        public string password;
     }
 }
 

@@ -164,6 +164,35 @@ namespace InspectorDiagnosticTool.Tests
         }
 
         [Test]
+        public void NetworkPanelProxy()
+        {
+            InspectorForm form = Ui.OpenAppliance(Appliances.Main);
+            Assert.That(Ui.Text(form, "richTextBox"), Does.Not.Contain("Proxy Settings:"));
+
+            Assert.That(SetProxy(form, true, "proxy.lab", "8080", "alice"), Is.EqualTo("Proxy settings applied."));
+            string diag = Ui.RunCommand(form, "Get Diagnostics with Status");
+            string nl = System.Environment.NewLine;
+            Assert.That(diag, Does.Contain("Proxy Settings:" + nl + "  Server: proxy.lab" + nl + "  Port: 8080" + nl + "  User: alice" + nl));
+
+            SetProxy(form, false, "", "", "");
+            Assert.That(Ui.RunCommand(form, "Get Diagnostics with Status"), Does.Not.Contain("Proxy Settings:"));
+        }
+
+        static string SetProxy(InspectorForm form, bool useProxy, string host, string port, string user)
+        {
+            Ui.MarkCommand(form);
+            Ui.ClickLink(form, "Change Proxy Settings");
+            Form dialog = Ui.OpenForm("Appliance Proxy Settings");
+            Ui.Do(() => Ui.Find<CheckBox>(dialog, "useProxyCheckBox").Checked = useProxy);
+            Ui.SetText(dialog, "hostTextBox", host);
+            Ui.SetText(dialog, "portTextBox", port);
+            Ui.SetText(dialog, "userTextBox", user);
+            Ui.SetText(dialog, "passwordTextBox", "secret");
+            Ui.Do(() => Ui.Find<Button>(dialog, "okButton").PerformClick());
+            return Ui.WaitCommand(form);
+        }
+
+        [Test]
         public void AdvancedPanelDeprovisionFallsBackToBackend()
         {
             InspectorForm form = Ui.OpenAppliance(Appliances.Deprovision);

@@ -26,12 +26,21 @@ namespace InspectorDiagnosticTool.Controls.Commands
             form.networkSettings = dlg.GetNetworkSettings();
             form.RunCmd(networkSettingsLinkLabel.Text, "Changing network settings...", "networksettings");
         }
+
+        private void proxySettingsLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ProxySettingsForm dlg = new ProxySettingsForm();
+            if (dlg.ShowDialog(form) != DialogResult.OK) return;
+            form.proxySettings = dlg.GetProxySettings();
+            form.RunCmd(proxySettingsLinkLabel.Text, "Changing proxy settings...", "proxysettings");
+        }
         #endregion
 
         #region Component Designer generated code
         private System.ComponentModel.IContainer components = null;
         private Label headingLabel;
         private LinkLabel networkSettingsLinkLabel;
+        private LinkLabel proxySettingsLinkLabel;
 
         protected override void Dispose(bool disposing)
         {
@@ -46,6 +55,7 @@ namespace InspectorDiagnosticTool.Controls.Commands
         {
             this.headingLabel = new Label();
             this.networkSettingsLinkLabel = new LinkLabel();
+            this.proxySettingsLinkLabel = new LinkLabel();
             this.SuspendLayout();
             // 
             // headingLabel
@@ -67,14 +77,25 @@ namespace InspectorDiagnosticTool.Controls.Commands
             this.networkSettingsLinkLabel.Text = "Change Network Settings";
             this.networkSettingsLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.networkSettingsLinkLabel_LinkClicked);
             // 
+            // proxySettingsLinkLabel
+            // 
+            this.proxySettingsLinkLabel.AutoSize = true;
+            this.proxySettingsLinkLabel.Location = new Point(15, 46);
+            this.proxySettingsLinkLabel.Name = "proxySettingsLinkLabel";
+            this.proxySettingsLinkLabel.TabIndex = 2;
+            this.proxySettingsLinkLabel.TabStop = true;
+            this.proxySettingsLinkLabel.Text = "Change Proxy Settings";
+            this.proxySettingsLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.proxySettingsLinkLabel_LinkClicked);
+            // 
             // NetworkControl
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
+            this.Controls.Add(this.proxySettingsLinkLabel);
             this.Controls.Add(this.networkSettingsLinkLabel);
             this.Controls.Add(this.headingLabel);
             this.Name = "NetworkControl";
-            this.Size = new Size(230, 52);
+            this.Size = new Size(230, 72);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -93,7 +93,11 @@ namespace InspectorDiagnosticTool
             {
                 // Opening the drive letter hands it to the shell, which shows it in Explorer. With
                 // no selection the empty string makes Process.Start throw, and the box reports it.
-                System.Diagnostics.Process.Start("" + usbComboBox.SelectedItem);
+                // Mono hands no folder to the desktop, so xdg-open does that there.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + usbComboBox.SelectedItem + "\"");
+                else
+                    System.Diagnostics.Process.Start("" + usbComboBox.SelectedItem);
             }
             catch (Exception ex)
             {

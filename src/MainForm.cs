@@ -18,7 +18,9 @@ namespace InspectorDiagnosticTool
         {
             InitializeComponent();
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            ServicePointManager.ServerCertificateValidationCallback = (a, b, e, j) => true;
+            // The appliance's web service, reached by its IP address, answers with a certificate of
+            // its own; every other server's certificate is checked.
+            ServicePointManager.ServerCertificateValidationCallback = (a, b, e, j) => j == SslPolicyErrors.None || (a as HttpWebRequest)?.RequestUri.AbsolutePath == new Uri(Properties.Settings.Default.InspectorDiagnosticTool_InspectorWebReference_Service1).AbsolutePath;
             Text = "Inspector Diagnostic Tool - v" + Version.version;
             inspectorsControl = new InspectorsControl(this);
             inspectorsControl.Dock = DockStyle.Fill;

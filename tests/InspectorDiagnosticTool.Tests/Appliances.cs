@@ -3,6 +3,12 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -24,6 +30,7 @@ namespace InspectorDiagnosticTool.Tests
         public const string Power = "10.200.0.6";
         public const string Deprovision = "10.200.0.7";
         public const string HostAddress = "10.200.0.1";
+        public const int BackendHttpsPort = 8443;
 
         static List<Process> processes = new List<Process>();
 
@@ -41,8 +48,7 @@ namespace InspectorDiagnosticTool.Tests
 
             // The backend stand-in runs in the appliance that deprovisions; the setting points
             // the program at it.
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("InspectorDiagnosticTool.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["InspectorDiagnosticTool_com_evlatro_go_fmit_na_ws"] = "http://" + Deprovision + "/remotews3/fmit_na_ws.asmx";
+            SetBackend("http://" + Deprovision + "/remotews3/fmit_na_ws.asmx");
 
             Start("LAB1", Main, "--device-id", "DEV-LAB1", "--version", "5.1.2", "--type", "Physical", "--role", "scanner", "--linux-ip", "10.200.0.20");
             Start("LAB2", ServiceStopped, "--device-id", "DEV-LAB2", "--version", "5.1.2", "--linux-ip", "10.200.0.21", "--service", "stopped");
@@ -50,6 +56,58 @@ namespace InspectorDiagnosticTool.Tests
             Start("LAB4", Reporter, "--device-id", "DEV-LAB4", "--version", "5.1.2", "--role", "Reporter");
             Start("LAB5", Power, "--device-id", "DEV-LAB5", "--version", "5.1.2", "--linux-ip", "10.200.0.24");
             Start("LAB6", Deprovision, "--device-id", "DEV-LAB6", "--version", "5.1.2", "--linux-ip", "10.200.0.25");
+            ServeHttps(Deprovision, 443);
+            ServeHttps(Deprovision, BackendHttpsPort);
+        }
+
+        public static void SetBackend(string url)
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("InspectorDiagnosticTool.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["InspectorDiagnosticTool_com_evlatro_go_fmit_na_ws"] = url;
+        }
+
+        /// <summary>
+        /// Serves HTTPS on this port of the address with a self-signed certificate that openssl
+        /// makes, and hands each connection on to the stand-in's port 80 there.
+        /// </summary>
+        static void ServeHttps(string ip, int port)
+        {
+            string dir = Path.Combine(TestContext.CurrentContext.WorkDirectory, "tls-" + port);
+            Directory.CreateDirectory(dir);
+            Openssl(dir, "req -x509 -newkey rsa:2048 -nodes -subj /CN=" + ip + " -days 1 -keyout key.pem -out cert.pem");
+            Openssl(dir, "pkcs12 -export -legacy -passout pass: -inkey key.pem -in cert.pem -out cert.pfx");
+            X509Certificate2 cert = new X509Certificate2(Path.Combine(dir, "cert.pfx"), "");
+            TcpListener listener = new TcpListener(IPAddress.Parse(ip), port);
+            listener.Start();
+            Task.Run(async () =>
+            {
+                while (true)
+                {
+                    TcpClient client = await listener.AcceptTcpClientAsync();
+                    Task forward = Task.Run(async () =>
+                    {
+                        using (client)
+                        using (TcpClient server = new TcpClient(ip, 80))
+                        using (SslStream ssl = new SslStream(client.GetStream()))
+                        {
+                            await ssl.AuthenticateAsServerAsync(cert, false, SslProtocols.Tls12, false);
+                            await Task.WhenAny(ssl.CopyToAsync(server.GetStream()), server.GetStream().CopyToAsync(ssl));
+                        }
+                    });
+                }
+            });
+        }
+
+        static void Openssl(string dir, string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("openssl", arguments);
+            info.WorkingDirectory = dir;
+            info.UseShellExecute = false;
+            info.RedirectStandardError = true;
+            Process p = Process.Start(info);
+            p.StandardError.ReadToEnd();
+            p.WaitForExit();
+            Assert.That(p.ExitCode, Is.EqualTo(0), "openssl " + arguments);
         }
 
         static void Start(string name, string ip, params string[] options)

@@ -195,12 +195,20 @@ namespace InspectorDiagnosticTool.Tests
         [Test]
         public void AdvancedPanelDeprovisionFallsBackToBackend()
         {
+            // This appliance serves HTTPS with a certificate of its own, which the program takes.
             InspectorForm form = Ui.OpenAppliance(Appliances.Deprovision);
+            Assert.That(Ui.Do(() => Ui.Find<Label>(form, "sslLabel").Visible), Is.True);
             Assert.That(Ui.RunCommand(form, "Get Logs"), Does.Contain("GetNetDiag"));
 
             string first = Ui.RunCommand(form, "Deprovision Appliance", true);
             Assert.That(first, Does.EndWith("Final Result: Success"));
             Assert.That(first, Does.Not.Contain("backend"));
+
+            // The backend's certificate is checked: a self-signed one is refused.
+            Appliances.SetBackend("https://" + Appliances.Deprovision + ":" + Appliances.BackendHttpsPort + "/remotews3/fmit_na_ws.asmx");
+            string untrusted = Ui.RunCommand(form, "Deprovision Appliance", true);
+            Appliances.SetBackend("http://" + Appliances.Deprovision + "/remotews3/fmit_na_ws.asmx");
+            Assert.That(untrusted, Does.Contain("Calling backend deprovisioning ws..." + System.Environment.NewLine + "Failed. "));
 
             string second = Ui.RunCommand(form, "Deprovision Appliance", true);
             Assert.That(second, Does.Contain("Final Result: Failed"));

@@ -131,7 +131,7 @@ namespace InspectorDiagnosticTool
             {
                 return false;
             }
-            valid = IPAddress.TryParse(addr, out ip);
+            valid = IPAddress.TryParse(addr, out ip) && addr.Split('.').Length == 4;
             return valid;
         }
 

@@ -60,6 +60,10 @@ namespace InspectorDiagnosticTool.Tests
             Assert.That(color("winIpLabel"), Is.EqualTo(Color.Black));
             Assert.That(Ui.Do(() => err.Visible), Is.True);
 
+            Ui.SetText(dialog, "vmIpTextBox", "192.0.2");
+            Assert.That(ClickOk(dialog), Is.EqualTo(DialogResult.None), "an address of fewer than four parts is refused");
+            Assert.That(color("vmIpLabel"), Is.EqualTo(Color.DarkRed));
+
             Ui.SetText(dialog, "vmIpTextBox", "192.0.2.10");
             Assert.That(ClickOk(dialog), Is.EqualTo(DialogResult.None), "the Windows and Linux IPs must differ");
             Assert.That(color("winIpLabel"), Is.EqualTo(Color.DarkRed));

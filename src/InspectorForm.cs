@@ -130,6 +130,7 @@ namespace InspectorDiagnosticTool
 
         private void InspectorForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             Hide();
             e.Cancel = true;
         }
@@ -264,7 +265,7 @@ namespace InspectorDiagnosticTool
             progressBar.Visible = false;
             cancelDropDownButton.Visible = false;
 
-            SetStatus("", Color.Black);
+            if (statusLabel.ForeColor == runningColor) SetStatus("", Color.Black);
             
             // things have changed, get focus off the clickables
             blankTextBox.Focus();

@@ -25,11 +25,12 @@ namespace InspectorDiagnosticTool
         }
 
         /// <summary>
-        /// Closing only hides the form, so one instance keeps its drive list and can be shown
-        /// again; the form is never disposed through this path.
+        /// The user's closing only hides the form, so one instance keeps its drive list and can be
+        /// shown again; an application exit or a shutdown closes it.
         /// </summary>
         private void TroubleshootingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             e.Cancel = true;
         }
@@ -82,7 +83,10 @@ namespace InspectorDiagnosticTool
                             }
                         }
                     }
+                    obj.Dispose();
                 }
+                drives.Dispose();
+                driveClass.Dispose();
             }
             catch { }
         }
@@ -200,6 +204,7 @@ namespace InspectorDiagnosticTool
 
                 CreateFileWrapper("networksettings.txt", text);
             }
+            dlg.Dispose();
         }
 
         private void getLogLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

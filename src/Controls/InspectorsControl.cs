@@ -430,6 +430,7 @@ namespace InspectorDiagnosticTool.Controls
             gfx.DrawString(addType, LABELFONT, Brushes.Black, 3, 3 + LABELHEIGHT*2);
             gfx.Dispose();
             e.Graphics.DrawImage(img, e.Bounds.X, e.Bounds.Y);
+            img.Dispose();
             e.DrawFocusRectangle();
         }
         #endregion

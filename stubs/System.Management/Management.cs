@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace System.Management
 {
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         private string className;
 
@@ -42,9 +42,16 @@ namespace System.Management
             }
             return new ManagementObjectCollection(disks);
         }
+
+        /// <summary>
+        /// The stand-in holds nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private List<ManagementObject> objects;
 
@@ -57,15 +64,23 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         public PropertyDataCollection Properties { get; } = new PropertyDataCollection();
 
         public object GetPropertyValue(string propertyName)
         {
             return Properties[propertyName].Value;
+        }
+
+        public void Dispose()
+        {
         }
     }
 

@@ -21,17 +21,21 @@ namespace InspectorDiagnosticTool.Controls.Commands
         #region Commands
         private void networkSettingsLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            NetworkSettingsForm dlg = new NetworkSettingsForm();
-            if (dlg.ShowDialog(form) != DialogResult.OK) return;
-            form.networkSettings = dlg.GetNetworkSettings();
+            using (NetworkSettingsForm dlg = new NetworkSettingsForm())
+            {
+                if (dlg.ShowDialog(form) != DialogResult.OK) return;
+                form.networkSettings = dlg.GetNetworkSettings();
+            }
             form.RunCmd(networkSettingsLinkLabel.Text, "Changing network settings...", "networksettings");
         }
 
         private void proxySettingsLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProxySettingsForm dlg = new ProxySettingsForm();
-            if (dlg.ShowDialog(form) != DialogResult.OK) return;
-            form.proxySettings = dlg.GetProxySettings();
+            using (ProxySettingsForm dlg = new ProxySettingsForm())
+            {
+                if (dlg.ShowDialog(form) != DialogResult.OK) return;
+                form.proxySettings = dlg.GetProxySettings();
+            }
             form.RunCmd(proxySettingsLinkLabel.Text, "Changing proxy settings...", "proxysettings");
         }
         #endregion

@@ -31,6 +31,7 @@ namespace InspectorDiagnosticTool.Tests
         public const string Deprovision = "10.200.0.7";
         public const string HostAddress = "10.200.0.1";
         public const int BackendHttpsPort = 8443;
+        public const string Backend = "http://" + Deprovision + "/remotews3/fmit_na_ws.asmx";
 
         static List<Process> processes = new List<Process>();
 
@@ -48,7 +49,7 @@ namespace InspectorDiagnosticTool.Tests
 
             // The backend stand-in runs in the appliance that deprovisions; the setting points
             // the program at it.
-            SetBackend("http://" + Deprovision + "/remotews3/fmit_na_ws.asmx");
+            SetBackend(Backend);
 
             Start("LAB1", Main, "--device-id", "DEV-LAB1", "--version", "5.1.2", "--type", "Physical", "--role", "scanner", "--linux-ip", "10.200.0.20");
             Start("LAB2", ServiceStopped, "--device-id", "DEV-LAB2", "--version", "5.1.2", "--linux-ip", "10.200.0.21", "--service", "stopped");
@@ -56,8 +57,9 @@ namespace InspectorDiagnosticTool.Tests
             Start("LAB4", Reporter, "--device-id", "DEV-LAB4", "--version", "5.1.2", "--role", "Reporter");
             Start("LAB5", Power, "--device-id", "DEV-LAB5", "--version", "5.1.2", "--linux-ip", "10.200.0.24");
             Start("LAB6", Deprovision, "--device-id", "DEV-LAB6", "--version", "5.1.2", "--linux-ip", "10.200.0.25");
-            ServeHttps(Deprovision, 443);
-            ServeHttps(Deprovision, BackendHttpsPort);
+            X509Certificate2 cert = SelfSignedCertificate(Deprovision);
+            ServeHttps(Deprovision, 443, cert);
+            ServeHttps(Deprovision, BackendHttpsPort, cert);
         }
 
         public static void SetBackend(string url)
@@ -67,16 +69,23 @@ namespace InspectorDiagnosticTool.Tests
         }
 
         /// <summary>
-        /// Serves HTTPS on this port of the address with a self-signed certificate that openssl
-        /// makes, and hands each connection on to the stand-in's port 80 there.
+        /// A certificate for this address that openssl makes and no authority signed.
         /// </summary>
-        static void ServeHttps(string ip, int port)
+        static X509Certificate2 SelfSignedCertificate(string ip)
         {
-            string dir = Path.Combine(TestContext.CurrentContext.WorkDirectory, "tls-" + port);
+            string dir = Path.Combine(TestContext.CurrentContext.WorkDirectory, "tls");
             Directory.CreateDirectory(dir);
             Openssl(dir, "req -x509 -newkey rsa:2048 -nodes -subj /CN=" + ip + " -days 1 -keyout key.pem -out cert.pem");
             Openssl(dir, "pkcs12 -export -legacy -passout pass: -inkey key.pem -in cert.pem -out cert.pfx");
-            X509Certificate2 cert = new X509Certificate2(Path.Combine(dir, "cert.pfx"), "");
+            return new X509Certificate2(Path.Combine(dir, "cert.pfx"), "");
+        }
+
+        /// <summary>
+        /// Serves HTTPS with this certificate on this port of the address, and hands each
+        /// connection on to the stand-in's port 80 there.
+        /// </summary>
+        static void ServeHttps(string ip, int port, X509Certificate2 cert)
+        {
             TcpListener listener = new TcpListener(IPAddress.Parse(ip), port);
             listener.Start();
             Task.Run(async () =>

@@ -207,7 +207,7 @@ namespace InspectorDiagnosticTool.Tests
             // The backend's certificate is checked: a self-signed one is refused.
             Appliances.SetBackend("https://" + Appliances.Deprovision + ":" + Appliances.BackendHttpsPort + "/remotews3/fmit_na_ws.asmx");
             string untrusted = Ui.RunCommand(form, "Deprovision Appliance", true);
-            Appliances.SetBackend("http://" + Appliances.Deprovision + "/remotews3/fmit_na_ws.asmx");
+            Appliances.SetBackend(Appliances.Backend);
             Assert.That(untrusted, Does.Contain("Calling backend deprovisioning ws..." + System.Environment.NewLine + "Failed. "));
 
             string second = Ui.RunCommand(form, "Deprovision Appliance", true);

@@ -148,19 +148,19 @@ namespace InspectorDiagnosticTool
             // 
             this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
     | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox2.Controls.Add((Control)this.verify6Circle);
-            this.groupBox2.Controls.Add((Control)this.verify6);
-            this.groupBox2.Controls.Add((Control)this.label4);
-            this.groupBox2.Controls.Add((Control)this.verify5);
-            this.groupBox2.Controls.Add((Control)this.verify5Circle);
-            this.groupBox2.Controls.Add((Control)this.verify4);
-            this.groupBox2.Controls.Add((Control)this.verify4Circle);
-            this.groupBox2.Controls.Add((Control)this.verify3);
-            this.groupBox2.Controls.Add((Control)this.verify3Circle);
-            this.groupBox2.Controls.Add((Control)this.verify2);
-            this.groupBox2.Controls.Add((Control)this.verify2Circle);
-            this.groupBox2.Controls.Add((Control)this.verify1);
-            this.groupBox2.Controls.Add((Control)this.verify1Circle);
+            this.groupBox2.Controls.Add(this.verify6Circle);
+            this.groupBox2.Controls.Add(this.verify6);
+            this.groupBox2.Controls.Add(this.label4);
+            this.groupBox2.Controls.Add(this.verify5);
+            this.groupBox2.Controls.Add(this.verify5Circle);
+            this.groupBox2.Controls.Add(this.verify4);
+            this.groupBox2.Controls.Add(this.verify4Circle);
+            this.groupBox2.Controls.Add(this.verify3);
+            this.groupBox2.Controls.Add(this.verify3Circle);
+            this.groupBox2.Controls.Add(this.verify2);
+            this.groupBox2.Controls.Add(this.verify2Circle);
+            this.groupBox2.Controls.Add(this.verify1);
+            this.groupBox2.Controls.Add(this.verify1Circle);
             this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, 
                 System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox2.Location = new System.Drawing.Point(280, 42);
@@ -313,11 +313,11 @@ namespace InspectorDiagnosticTool
             this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
     | System.Windows.Forms.AnchorStyles.Left) 
     | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox1.Controls.Add((Control)this.richTextBox);
-            this.groupBox1.Controls.Add((Control)this.cmdLabel);
-            this.groupBox1.Controls.Add((Control)this.label1);
-            this.groupBox1.Controls.Add((Control)this.clearLinkLabel);
-            this.groupBox1.Controls.Add((Control)this.copyLinkLabel);
+            this.groupBox1.Controls.Add(this.richTextBox);
+            this.groupBox1.Controls.Add(this.cmdLabel);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.clearLinkLabel);
+            this.groupBox1.Controls.Add(this.copyLinkLabel);
             this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, 
                 System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.Location = new System.Drawing.Point(280, 253);
@@ -453,7 +453,7 @@ namespace InspectorDiagnosticTool
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add((Control)this.commandsPanel);
+            this.groupBox3.Controls.Add(this.commandsPanel);
             this.groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox3.Location = new System.Drawing.Point(15, 42);
             this.groupBox3.Name = "groupBox3";
@@ -468,15 +468,15 @@ namespace InspectorDiagnosticTool
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(829, 798);
-            this.Controls.Add((Control)this.groupBox3);
-            this.Controls.Add((Control)this.sslLabel);
-            this.Controls.Add((Control)this.deviceIdLabel);
-            this.Controls.Add((Control)this.copyDeviceIdLinkLabel);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.blankTextBox);
-            this.Controls.Add((Control)this.groupBox1);
-            this.Controls.Add((Control)this.groupBox2);
-            this.Controls.Add((Control)this.statusStrip1);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.sslLabel);
+            this.Controls.Add(this.deviceIdLabel);
+            this.Controls.Add(this.copyDeviceIdLinkLabel);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.blankTextBox);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.statusStrip1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "InspectorForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -1007,7 +1007,6 @@ namespace InspectorDiagnosticTool
                 using (TcpClient tcpClient = new TcpClient())
                 {
                     var result = tcpClient.BeginConnect(server, port, null, null);
-                    var waitHandle = result.AsyncWaitHandle;
 
                     try
                     {

@@ -20,7 +20,7 @@ namespace InspectorDiagnosticTool
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             // The appliance's web service, reached by its IP address, answers with a certificate of
             // its own; every other server's certificate is checked.
-            ServicePointManager.ServerCertificateValidationCallback = (a, b, e, j) => j == SslPolicyErrors.None || (a as HttpWebRequest)?.RequestUri.AbsolutePath == new Uri(Properties.Settings.Default.InspectorDiagnosticTool_InspectorWebReference_Service1).AbsolutePath;
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None || (sender as HttpWebRequest)?.RequestUri.AbsolutePath == new Uri(Properties.Settings.Default.InspectorDiagnosticTool_InspectorWebReference_Service1).AbsolutePath;
             Text = "Inspector Diagnostic Tool - v" + Version.version;
             inspectorsControl = new InspectorsControl(this);
             inspectorsControl.Dock = DockStyle.Fill;

@@ -80,7 +80,7 @@ namespace InspectorDiagnosticTool.Controls
         {
             lock (inspectorList)
             {
-                if (inspectorList.Contains<string>(ip)) return;
+                if (inspectorList.Contains(ip)) return;
                 inspectorList.Add(ip);
                 noneFoundLabel.Visible = false;
                 Inspector inspector = new Inspector();

@@ -90,7 +90,7 @@ namespace InspectorDiagnosticTool.Controls
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = inspector.ip;
                 lvi.Tag = inspector;
-                inspectorsLlistView.Items.Add(lvi);
+                inspectorsListView.Items.Add(lvi);
             }
         }
 
@@ -110,7 +110,7 @@ namespace InspectorDiagnosticTool.Controls
 
         private void locatorBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            LocatorReciever();
+            LocatorReceiver();
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace InspectorDiagnosticTool.Controls
         /// the first reply from each sender address is kept. The UI picks up new entries through
         /// inspectorListChanged.
         /// </summary>
-        private void LocatorReciever()
+        private void LocatorReceiver()
         {
             UdpClient client = null;
             //make sure we have exclusive use over this port so only one instance is running at a time
@@ -388,10 +388,10 @@ namespace InspectorDiagnosticTool.Controls
         #endregion
 
         #region ListView Events
-        private void inspectorsLlistView_DoubleClick(object sender, EventArgs e)
+        private void inspectorsListView_DoubleClick(object sender, EventArgs e)
         {
-            if (inspectorsLlistView.SelectedItems.Count < 1) return;
-            Inspector ins = inspectorsLlistView.SelectedItems[0].Tag as Inspector;
+            if (inspectorsListView.SelectedItems.Count < 1) return;
+            Inspector ins = inspectorsListView.SelectedItems[0].Tag as Inspector;
             // Each inspector gets at most one InspectorForm, created on first double-click and
             // reused after that.
             if (ins.iform == null)
@@ -403,7 +403,7 @@ namespace InspectorDiagnosticTool.Controls
             ins.iform.BringToFront();
         }
 
-        private void inspectorsLlistView_DrawItem(object sender, DrawListViewItemEventArgs e)
+        private void inspectorsListView_DrawItem(object sender, DrawListViewItemEventArgs e)
         {
             int LABELHEIGHT = 14;
             // The tile is drawn into an off-screen bitmap first and copied onto the list view in a
@@ -525,7 +525,7 @@ namespace InspectorDiagnosticTool.Controls
         private Timer updateTimer;
         private Label label1;
         private Label manualStatusLabel;
-        private ListView inspectorsLlistView;
+        private ListView inspectorsListView;
         private GroupBox groupBox2;
         private LinkLabel tsLinkLabel;
         private Label noneFoundLabel;
@@ -552,7 +552,7 @@ namespace InspectorDiagnosticTool.Controls
             this.updateTimer = new Timer(this.components);
             this.label1 = new Label();
             this.manualStatusLabel = new Label();
-            this.inspectorsLlistView = new ListView();
+            this.inspectorsListView = new ListView();
             this.groupBox2 = new GroupBox();
             this.noneFoundLabel = new Label();
             this.tsLinkLabel = new LinkLabel();
@@ -620,28 +620,28 @@ namespace InspectorDiagnosticTool.Controls
             this.manualStatusLabel.Text = "Trying to resolve hostname...";
             this.manualStatusLabel.Click += new EventHandler(this.manualStatusLabel_Click);
             // 
-            // inspectorsLlistView
+            // inspectorsListView
             // 
-            this.inspectorsLlistView.BackColor = Color.White;
-            this.inspectorsLlistView.Dock = DockStyle.Fill;
-            this.inspectorsLlistView.HeaderStyle = ColumnHeaderStyle.Nonclickable;
-            this.inspectorsLlistView.HideSelection = false;
-            this.inspectorsLlistView.Location = new Point(3, 16);
-            this.inspectorsLlistView.Name = "inspectorsLlistView";
-            this.inspectorsLlistView.OwnerDraw = true;
-            this.inspectorsLlistView.Size = new Size(607, 180);
-            this.inspectorsLlistView.TabIndex = 7;
-            this.inspectorsLlistView.TileSize = new Size(110, 50);
-            this.inspectorsLlistView.UseCompatibleStateImageBehavior = false;
-            this.inspectorsLlistView.View = View.Tile;
-            this.inspectorsLlistView.DrawItem += new DrawListViewItemEventHandler(this.inspectorsLlistView_DrawItem);
-            this.inspectorsLlistView.DoubleClick += new EventHandler(this.inspectorsLlistView_DoubleClick);
+            this.inspectorsListView.BackColor = Color.White;
+            this.inspectorsListView.Dock = DockStyle.Fill;
+            this.inspectorsListView.HeaderStyle = ColumnHeaderStyle.Nonclickable;
+            this.inspectorsListView.HideSelection = false;
+            this.inspectorsListView.Location = new Point(3, 16);
+            this.inspectorsListView.Name = "inspectorsListView";
+            this.inspectorsListView.OwnerDraw = true;
+            this.inspectorsListView.Size = new Size(607, 180);
+            this.inspectorsListView.TabIndex = 7;
+            this.inspectorsListView.TileSize = new Size(110, 50);
+            this.inspectorsListView.UseCompatibleStateImageBehavior = false;
+            this.inspectorsListView.View = View.Tile;
+            this.inspectorsListView.DrawItem += new DrawListViewItemEventHandler(this.inspectorsListView_DrawItem);
+            this.inspectorsListView.DoubleClick += new EventHandler(this.inspectorsListView_DoubleClick);
             // 
             // groupBox2
             // 
             this.groupBox2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.groupBox2.Controls.Add(this.noneFoundLabel);
-            this.groupBox2.Controls.Add(this.inspectorsLlistView);
+            this.groupBox2.Controls.Add(this.inspectorsListView);
             this.groupBox2.Location = new Point(6, 97);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new Size(613, 199);

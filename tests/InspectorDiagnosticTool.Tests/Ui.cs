@@ -121,7 +121,7 @@ namespace InspectorDiagnosticTool.Tests
         /// </summary>
         public static Inspector[] Tiles()
         {
-            ListView list = Find<ListView>(MainForm, "inspectorsLlistView");
+            ListView list = Find<ListView>(MainForm, "inspectorsListView");
             return Do(() => list.Items.Cast<ListViewItem>().Select(i => (Inspector)i.Tag).ToArray());
         }
 
@@ -131,7 +131,7 @@ namespace InspectorDiagnosticTool.Tests
         /// </summary>
         public static InspectorForm OpenAppliance(string ip)
         {
-            ListView list = Find<ListView>(MainForm, "inspectorsLlistView");
+            ListView list = Find<ListView>(MainForm, "inspectorsListView");
             WaitFor(() => list.Items.Cast<ListViewItem>().Any(i => i.Text == ip), 30, "tile " + ip);
             Do(() =>
             {

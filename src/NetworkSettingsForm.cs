@@ -126,13 +126,11 @@ namespace InspectorDiagnosticTool
         public static bool IsValidIP(string addr)
         {
             IPAddress ip;
-            bool valid = false;
             if (string.IsNullOrEmpty(addr))
             {
                 return false;
             }
-            valid = IPAddress.TryParse(addr, out ip) && addr.Split('.').Length == 4;
-            return valid;
+            return IPAddress.TryParse(addr, out ip) && addr.Split('.').Length == 4;
         }
 
         public void BuildNetmaskMapping()

@@ -10,28 +10,17 @@ namespace InspectorDiagnosticTool
     static class Utility
     {
         /// <summary>
-        /// Returns the text after the first match of find, or "" when it is missing. Rethrowing
-        /// with "throw ex" resets the stack trace.
+        /// Returns the text after the first match of find, or "" when it is missing.
         /// </summary>
         public static string GetStringAfter(string src, string find)
         {
-            string s = "";
-            try
-            {
-                //Find string
-                int index = src.IndexOf(find);
-                if (index == -1)
-                    return "";
+            //Find string
+            int index = src.IndexOf(find);
+            if (index == -1)
+                return "";
 
-                //Split the string at the requested point
-                s = src.Substring(index + find.Length);
-
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
-            return s;
+            //Split the string at the requested point
+            return src.Substring(index + find.Length);
         }
 
         /// <summary>
@@ -40,17 +29,13 @@ namespace InspectorDiagnosticTool
         /// </summary>
         public static string GetStringBefore(string src, string find)
         {
-            string s = "";
             //Find string
             int index = src.IndexOf(find);
             if (index == -1)
                 return "";
 
             //Split the string at the requested point
-            s = src.Substring(0, index);
-
-            return s;
-
+            return src.Substring(0, index);
         }
 
         /// <summary>
@@ -82,7 +67,6 @@ namespace InspectorDiagnosticTool
         public static bool IsValidIP(string addr)
         {
             IPAddress testip;
-            bool bIsValidIP = false;
 
             // TryParse also accepts IPv6 and short forms such as "1", which parses as 0.0.0.1.
             if (string.IsNullOrEmpty(addr)) return false;
@@ -90,9 +74,7 @@ namespace InspectorDiagnosticTool
             //Use IPAddress TryParse to initialize an address object using the string. 
             //This can also handle IPV6 addresses if the IP is valid but is an IPv6.. 
             //If parsing is successful, the TryParse will return true.
-            bIsValidIP = IPAddress.TryParse(addr, out testip);
-
-            return bIsValidIP;
+            return IPAddress.TryParse(addr, out testip);
         }
 
         /// <summary>
